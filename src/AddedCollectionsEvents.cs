@@ -1,0 +1,16 @@
+namespace The_Morpher.Events
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Событие добавленной коллекции в передаваемый контейнер между файлами сценария.
+    /// </summary>
+    public class AddedCollectionsEvents : EventArgs
+    {
+        /// <summary>
+        /// Добавленная коллекция.
+        /// </summary>
+        public KeyValuePair<string, object[]> Collections;
+    }
+}
