@@ -1,7 +1,6 @@
 namespace The_Morpher.Events.Example
 {
     using System;
-    using System.Collections.Generic;
 
     internal static class Program
     {
